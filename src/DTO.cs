@@ -463,4 +463,217 @@ namespace protocol
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+
+    /// <summary>
+    /// Enums that the messages above use. Each holds only its member with value 0, the value an
+    /// unset field reads as; other numbers that a peer sends are kept as they arrive.
+    /// </summary>
+    [ProtoContract(Name = @"pAchievementState")]
+    public enum pAchievementState
+    {
+        None = 0
+    }
+
+    [ProtoContract(Name = @"pMapPrivilege")]
+    public enum pMapPrivilege
+    {
+        None = 0
+    }
+
+    [ProtoContract(Name = @"pGameMode")]
+    public enum pGameMode
+    {
+        None = 0
+    }
+
+    [ProtoContract(Name = @"pStatusEffectType")]
+    public enum pStatusEffectType
+    {
+        None = 0
+    }
+
+    [ProtoContract(Name = @"pCredentialsType")]
+    public enum pCredentialsType
+    {
+        None = 0
+    }
+
+    [ProtoContract(Name = @"ActionError")]
+    public enum ActionError
+    {
+        None = 0
+    }
+
+    [ProtoContract(Name = @"pWeatherState")]
+    public enum pWeatherState
+    {
+        None = 0
+    }
+
+    /// <summary>
+    /// Messages that the messages above hold, declared here with no fields of their own. Whatever
+    /// fields a peer sends in them are kept in the extension object, as in pAchievement, and
+    /// written back unchanged.
+    /// </summary>
+    [ProtoContract(Name = @"pMapPosition")]
+    [global::System.Serializable]
+    public class pMapPosition : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pInventory")]
+    [global::System.Serializable]
+    public class pInventory : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pItem")]
+    [global::System.Serializable]
+    public class pItem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pAchievements")]
+    [global::System.Serializable]
+    public class pAchievements : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pItemStack")]
+    [global::System.Serializable]
+    public class pItemStack : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pSpawnZone")]
+    [global::System.Serializable]
+    public class pSpawnZone : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pGuestLoginCredentials")]
+    [global::System.Serializable]
+    public class pGuestLoginCredentials : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pFacebookLoginCredentials")]
+    [global::System.Serializable]
+    public class pFacebookLoginCredentials : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pLoginCredentials")]
+    [global::System.Serializable]
+    public class pLoginCredentials : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pChunkPosition")]
+    [global::System.Serializable]
+    public class pChunkPosition : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pUserAccount")]
+    [global::System.Serializable]
+    public class pUserAccount : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pMapRegion")]
+    [global::System.Serializable]
+    public class pMapRegion : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pRentedChunk")]
+    [global::System.Serializable]
+    public class pRentedChunk : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pShopItem")]
+    [global::System.Serializable]
+    public class pShopItem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pInapp")]
+    [global::System.Serializable]
+    public class pInapp : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pOldProduct")]
+    [global::System.Serializable]
+    public class pOldProduct : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pCraftingRecipe")]
+    [global::System.Serializable]
+    public class pCraftingRecipe : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract(Name = @"pFurnaceRecipe")]
+    [global::System.Serializable]
+    public class pFurnaceRecipe : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }
