@@ -465,7 +465,7 @@ namespace protocol
     }
 
     /// <summary>
-    /// Enums that the messages above use. Each holds only its member with value 0, the value an
+    /// Enums that the messages of this namespace use. Each holds only its member with value 0, the value an
     /// unset field reads as; other numbers that a peer sends are kept as they arrive.
     /// </summary>
     [ProtoContract(Name = @"pAchievementState")]
@@ -511,7 +511,7 @@ namespace protocol
     }
 
     /// <summary>
-    /// Messages that the messages above hold, declared here with no fields of their own. Whatever
+    /// Messages that the other messages of this namespace hold, declared here with no fields of their own. Whatever
     /// fields a peer sends in them are kept in the extension object, as in pAchievement, and
     /// written back unchanged.
     /// </summary>
