@@ -465,8 +465,8 @@ namespace protocol
     }
 
     /// <summary>
-    /// Enums that the messages of this namespace use. Each holds only its member with value 0, the value an
-    /// unset field reads as; other numbers that a peer sends are kept as they arrive.
+    /// Enums that the messages of this namespace use. Each holds only its member with value 0,
+    /// the value an unset field reads as; other numbers that a peer sends are kept as they arrive.
     /// </summary>
     [ProtoContract(Name = @"pAchievementState")]
     public enum pAchievementState
@@ -511,9 +511,9 @@ namespace protocol
     }
 
     /// <summary>
-    /// Messages that the other messages of this namespace hold, declared here with no fields of their own. Whatever
-    /// fields a peer sends in them are kept in the extension object, as in pAchievement, and
-    /// written back unchanged.
+    /// Messages that the other messages of this namespace hold, declared here with no fields of
+    /// their own. Whatever fields a peer sends in them are kept in the extension object, as in
+    /// pAchievement, and written back unchanged.
     /// </summary>
     [ProtoContract(Name = @"pMapPosition")]
     [global::System.Serializable]
