@@ -122,7 +122,7 @@ namespace protocol {
       get { return _market_url != null; }
       // Turning this on for an unset field stores "" (the getter's fallback), so the field is then
       // serialised as an empty string.
-      set { if (value == (_market_url == null)) _market_url = value ? this.market_url : (string)null; }
+      set { if (value == (_market_url == null)) _market_url = value ? this.market_url : null; }
     }
     private bool ShouldSerializemarket_url() { return market_urlSpecified; }
     private void Resetmarket_url() { market_urlSpecified = false; }
